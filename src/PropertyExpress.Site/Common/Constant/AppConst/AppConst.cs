@@ -79,7 +79,7 @@ namespace PropertyExpress.Site.Common.Constant
         }
         #endregion
 
-        #region Messsage Constant
+        #region Message Constant
         public static class Message
         {
             public const string MESSAGE_UPDATE_DONE = "Updated successsfully";
