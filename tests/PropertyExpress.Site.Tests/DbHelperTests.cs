@@ -31,7 +31,7 @@ namespace PropertyExpress.Site.Tests
             Assert.Equal(typeof(int), table.Columns[AppConst.Combobox.COMBO_PROPERTY_VALUE_FIELD].DataType);
             Assert.Equal(typeof(string), table.Columns[AppConst.Combobox.COMBO_PROPERTY_TEXT_FIELD].DataType);
             Assert.Equal(2, table.Rows.Count);
-            Assert.Equal(2, table.Rows[0][AppConst.Combobox.COMBO_PROPERTY_VALUE_FIELD]);
+            Assert.Equal((int)AppConst.PropertyIDType.HDB, table.Rows[0][AppConst.Combobox.COMBO_PROPERTY_VALUE_FIELD]);
             Assert.Equal("HDB", table.Rows[0][AppConst.Combobox.COMBO_PROPERTY_TEXT_FIELD]);
             Assert.Equal(DBNull.Value, table.Rows[1][AppConst.Combobox.COMBO_PROPERTY_VALUE_FIELD]);
             Assert.Equal(DBNull.Value, table.Rows[1][AppConst.Combobox.COMBO_PROPERTY_TEXT_FIELD]);
